@@ -1,0 +1,12 @@
+using Api.Core.Models.Stammdaten;
+
+namespace Api.Core.Interfaces.Documents
+{
+    public interface IDiamantpreislisteDocument
+    {
+        void Design(Debitor debitor, double vkFaktor);
+        void Design(Debitor debitor, double vkFaktor, int lae);
+        byte[] CreatePdf(Debitor debitor, double vkFaktor);
+        byte[] CreatePdf(Debitor debitor, double vkFaktor, int lae);
+    }
+}
