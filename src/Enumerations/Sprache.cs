@@ -1,0 +1,8 @@
+namespace Api.Core.Enumerations
+{
+    public enum Sprache
+    {
+        Deutsch,
+        Englisch
+    }
+}

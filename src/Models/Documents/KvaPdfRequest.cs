@@ -1,0 +1,6 @@
+namespace Api.Core.Models.Documents
+{
+    public class KvaPdfRequest
+    {
+    }
+}

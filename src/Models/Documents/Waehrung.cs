@@ -1,0 +1,7 @@
+namespace Api.Core.Models.Documents
+{
+    public class Waehrung
+    {
+        public int Nr { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Api.Core.Models
+{
+    public class EigeneListeDocumentModel
+    {
+        public string DocId { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Api.Core.Models.Etiketten
+{
+    public class EtikettenConfigVerkaufswagen
+    {
+        public int ConfigId { get; set; }
+    }
+}

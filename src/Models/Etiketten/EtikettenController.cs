@@ -1,0 +1,6 @@
+namespace Api.Core.Models.Etiketten
+{
+    public class EtikettenController
+    {
+    }
+}

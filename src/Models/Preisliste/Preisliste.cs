@@ -1,0 +1,6 @@
+namespace Api.Core.Models.Preisliste
+{
+    public class Preisliste
+    {
+    }
+}

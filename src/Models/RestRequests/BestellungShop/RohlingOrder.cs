@@ -1,0 +1,6 @@
+namespace Api.Core.Models.RestRequests.BestellungShop
+{
+    public class RohlingOrder
+    {
+    }
+}
