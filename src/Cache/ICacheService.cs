@@ -8,11 +8,11 @@ namespace Api.Core.Interfaces.Cache
     {
         /// <summary>
         /// Liest einen Cache-Eintrag anhand seines Schlüssels, 
-        /// falls der Wert im Cache verfügbar ist. <see langword="Null"/>
+        /// falls der Wert im Cache verfügbar ist. <see langword="null"/>
         /// wird zurückgegeben, falls der Schlüssel nicht gefunden wird.
         /// </summary>
         /// <param name="key">Der zu suchende Schlüssel.</param>
-        /// <returns>Der gelesene Cache-Eintrag, <see langword="Null"/> der Schlüssel nicht angetroffen wird.</returns>
+        /// <returns>Der gelesene Cache-Eintrag oder <see langword="null"/>, falls der Schlüssel nicht angetroffen wird.</returns>
         T Get<T>(string key);
 
         /// <summary>
